@@ -3,7 +3,7 @@ using System.Collections;
 
 public class BackToLevelSelect : MonoBehaviour {
 
-	IEnumerator RestartLevel()
+	IEnumerator BackToLevelSelectCoroutine()
 	{
 		
 		// Resets the time scale first; a zero scale would stall the scaled WaitForSeconds.
@@ -24,7 +24,7 @@ public class BackToLevelSelect : MonoBehaviour {
 		GameObject.Find ("BlackImage").GetComponent<Animator> ().Play ("BlackImageToBlack");
 		// Removes this object by name before leaving.
 		Destroy(GameObject.Find("Kopanche"));
-		StartCoroutine (RestartLevel ());
+		StartCoroutine (BackToLevelSelectCoroutine ());
 
 	}
 
